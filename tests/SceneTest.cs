@@ -1,0 +1,88 @@
+using System;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Each test builds the objects its scene holds, named as the scripts look them up, on an empty
+/// engine stand-in.
+/// </summary>
+public abstract class SceneTest
+{
+    protected SceneTest()
+    {
+        Host.Clear();
+    }
+
+    protected static GameObject Obj(string name, bool active = true)
+    {
+        GameObject go = new GameObject(name);
+        go.SetActive(active);
+        return go;
+    }
+
+    protected static T Add<T>(string name, bool active = true) where T : Component, new()
+    {
+        return Obj(name, active).AddComponent<T>();
+    }
+
+    /// <summary>
+    /// A sprite drawn with the given alpha (0: a layer not yet coloured).
+    /// </summary>
+    protected static SpriteRenderer Sprite(string name, float alpha = 1f, bool enabled = true)
+    {
+        SpriteRenderer sprite = Add<SpriteRenderer>(name);
+        sprite.color = new Color(1f, 1f, 1f, alpha);
+        sprite.enabled = enabled;
+        return sprite;
+    }
+
+    /// <summary>
+    /// An object with an enabled 2D collider, such as a tool the player drags.
+    /// </summary>
+    protected static GameObject Tool(string name, bool active = true)
+    {
+        GameObject go = Obj(name, active);
+        go.AddComponent<BoxCollider2D>();
+        return go;
+    }
+
+    /// <summary>
+    /// A face collider carrying script T, with a tag such as "right" or "left".
+    /// </summary>
+    protected static T Side<T>(string name, string tag) where T : Component, new()
+    {
+        GameObject go = Tool(name);
+        go.tag = tag;
+        return go.AddComponent<T>();
+    }
+
+    protected static void Objs(params string[] names)
+    {
+        foreach (string name in names) Obj(name);
+    }
+
+    protected static void Near(Vector3 expected, GameObject go)
+    {
+        Vector3 actual = go.transform.localPosition;
+        Assert.True(Vector3.Distance(expected, actual) < 1e-3f, go.name + ": expected " + expected + ", was " + actual);
+    }
+
+    protected static bool Playing(string name)
+    {
+        return GameObject.Find(name).GetComponent<ParticleSystem>().isPlaying;
+    }
+
+    /// <summary>
+    /// The scripts keep their tallies in statics, which outlive a scene; a test starts them anew.
+    /// </summary>
+    protected static void SetStatics(Type type, int value = 0)
+    {
+        foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+        {
+            if (field.FieldType == typeof(int)) field.SetValue(null, value);
+        }
+    }
+}
