@@ -34,13 +34,14 @@ public class DailogManager : MonoBehaviour
         // Throws unless sentences holds at least one entry.
         foreach (char letter in sentences[index].ToCharArray())
         {
-            // Appends rather than replaces, so each textshowing call types the sentence again.
+            // Types one letter at a time onto what the box holds; textshowing empties it first.
             textDisplay.text += letter;
             yield return new WaitForSeconds(typingSpeed);
         }
     }
     public void textshowing()
     {
+        textDisplay.text = "";
         StartCoroutine(type());
     }
 
