@@ -36,11 +36,7 @@ public class MenuTests : SceneTest
             Obj("play-button");
             MainScene menu = Add<MainScene>("menu");
             Host.Frame();
-            int asked = ConsoliAds.Instance.interstitialsRequested;
-            button.press(menu);
-            Host.Frame();
-            Assert.Equal(button.scene, SceneManager.GetActiveScene().name);
-            Assert.Equal(asked + 1, ConsoliAds.Instance.interstitialsRequested);
+            AsksForAnAdAndLoads(button.scene, () => button.press(menu));
         }
     }
 
@@ -54,5 +50,30 @@ public class MenuTests : SceneTest
         Host.Frame();
         Assert.True(music != null);
         Assert.True(other == null);
+    }
+
+    [Fact]
+    public void VehicleGamePlayButtonClicksAndLoadsTheSelectionScene()
+    {
+        AudioSource click = Add<AudioSource>("button-click");
+        gameobject menu = Add<gameobject>("menu");
+        Host.Frame();
+        menu.playbutton();
+        Assert.True(click.isPlaying);
+        Host.Frame();
+        Assert.Equal("selection scene", SceneManager.GetActiveScene().name);
+    }
+
+    [Fact]
+    public void DirtyPrincessIntroShowsNextAfterTwoSecondsAndGoesToTheSpa()
+    {
+        PrincesDirtyScene intro = Add<PrincesDirtyScene>("intro");
+        intro.next = Obj("next", false);
+        Host.Run(1.9f);
+        Assert.False(intro.next.activeSelf);
+        Host.Run(0.2f);
+        Assert.True(intro.next.activeSelf);
+
+        AsksForAnAdAndLoads("spasaloontreatmentScene", intro.nextbutton);
     }
 }

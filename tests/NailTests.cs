@@ -33,15 +33,10 @@ public class NailTests : SceneTest
             for (int m = 1; m <= 5; m++)
             {
                 Sprite("texture" + n + " (" + m + ")", 1f, false).gameObject.AddComponent<BoxCollider2D>();
-                GameObject.Find("texture" + n + " (" + m + ")").AddComponent<nailart>().lockImages = new GameObject[0];
+                GameObject.Find("texture" + n + " (" + m + ")").AddComponent<nailart>().lockImages = locks;
             }
         }
         return art;
-    }
-
-    static bool Shown(string name)
-    {
-        return GameObject.Find(name).GetComponent<SpriteRenderer>().enabled;
     }
 
     [Fact]
@@ -141,5 +136,80 @@ public class NailTests : SceneTest
         Host.Frame();
         Assert.False(locks[1].activeSelf);
         Assert.True(locks[2].activeSelf);
+    }
+
+    static readonly string[] Colours = { "orange", "blue", "Pink", "green", "red" };
+
+    /// <summary>
+    /// The polish scene: for each colour a brush, a group of five nails (each nail carrying the
+    /// script, its coloured layer hidden) and a brush button; the picker and the next button.
+    /// </summary>
+    static nailscene PolishScene()
+    {
+        SetStatics(typeof(nailscene));
+        GameObject picker = Obj("nailpolish", false), next = Obj("next", false);
+        GameObject[] brushes = new GameObject[5], groups = new GameObject[5];
+        for (int c = 0; c < 5; c++)
+        {
+            brushes[c] = Tool(Colours[c].ToLowerInvariant() + "nailburash");
+            groups[c] = Obj(Colours[c].ToLowerInvariant() + "nails");
+        }
+        nailscene controller = Add<nailscene>("nails");
+        for (int c = 0; c < 5; c++)
+        {
+            for (int n = 1; n <= 5; n++)
+            {
+                SpriteRenderer layer = Sprite(Colours[c] + "nail" + n, 1f, false);
+                layer.transform.parent = groups[c].transform;
+                layer.gameObject.AddComponent<BoxCollider2D>();
+                layer.gameObject.AddComponent<nailscene>().next = next;
+            }
+        }
+        controller.nailpolish = picker;
+        controller.next = next;
+        controller.orangebrush = brushes[0]; controller.bluebrush = brushes[1]; controller.pinkbrush = brushes[2]; controller.greenbrush = brushes[3]; controller.redbrush = brushes[4];
+        controller.orangenails = groups[0]; controller.bluenails = groups[1]; controller.pinknails = groups[2]; controller.greennails = groups[3]; controller.rednails = groups[4];
+        Host.Frame();
+        return controller;
+    }
+
+    [Fact]
+    public void PolishBrushPaintsItsNailsAndFiveShowNext()
+    {
+        nailscene polish = PolishScene();
+        polish.nailpolishbtn();
+        Assert.True(polish.nailpolish.activeSelf);
+        Assert.False(polish.greenbrush.activeSelf);
+        polish.greenbrushbtn();
+        Assert.True(polish.greenbrush.activeSelf);
+        Assert.False(polish.nailpolish.activeSelf);
+        Assert.True(polish.greennails.activeSelf);
+        Assert.False(polish.orangenails.activeSelf || polish.rednails.activeSelf);
+
+        for (int n = 1; n <= 5; n++)
+        {
+            Assert.False(polish.next.activeSelf);
+            Host.Contact(polish.greenbrush, GameObject.Find("greennail" + n));
+            Assert.True(Shown("greennail" + n));
+            if (n < 5) Assert.False(GameObject.Find("greennail" + n).GetComponent<BoxCollider2D>().enabled);
+        }
+        Assert.True(polish.next.activeSelf);
+
+        AsksForAnAdAndLoads("Level Selection", polish.nextbtn);
+    }
+
+    [Fact]
+    public void APaintedNailOrAnotherColoursBrushDoesNotCount()
+    {
+        nailscene polish = PolishScene();
+        polish.pinkbrushbtn();
+        polish.redbrush.SetActive(true);
+        for (int n = 1; n <= 4; n++) Host.Contact(polish.pinkbrush, GameObject.Find("Pinknail" + n));
+        Host.Contact(polish.pinkbrush, GameObject.Find("Pinknail1"));
+        Host.Contact(polish.redbrush, GameObject.Find("Pinknail5"));
+        Assert.False(Shown("Pinknail5"));
+        Assert.False(polish.next.activeSelf);
+        Host.Contact(polish.pinkbrush, GameObject.Find("Pinknail5"));
+        Assert.True(polish.next.activeSelf);
     }
 }

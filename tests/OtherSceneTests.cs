@@ -69,4 +69,98 @@ public class OtherSceneTests : SceneTest
         Assert.False(GameObject.Find("black-car").GetComponent<SpriteRenderer>().enabled);
         Assert.False(paint.truckpaint.activeSelf);
     }
+
+    [Fact]
+    public void DressUpShowsOnePickOfEachKindAndNextOnceAllThreeArePicked()
+    {
+        SetStatics(typeof(princessdresup));
+        princessdresup dressup = Add<princessdresup>("dressup");
+        GameObject[] hairGrid = new GameObject[5], dressGrid = new GameObject[5], necklaceGrid = new GameObject[5];
+        for (int i = 0; i < 5; i++)
+        {
+            hairGrid[i] = Obj("hairstylegrid" + (i + 1), false);
+            dressGrid[i] = Obj("dressgrid" + (i + 1), false);
+            necklaceGrid[i] = Obj("nacklessgrid" + (i + 1), false);
+            Sprite("HairStayle" + (i + 1), 1f, false);
+            Sprite("dress" + (i + 1), 1f, false);
+            Sprite("nackles" + (i + 1), 1f, false);
+            Sprite(i == 3 ? "earing4" : "earring" + (i + 1), 1f, false);
+        }
+        dressup.hairstylegrid1 = hairGrid[0]; dressup.hairstylegrid2 = hairGrid[1]; dressup.hairstylegrid3 = hairGrid[2]; dressup.hairstylegrid4 = hairGrid[3]; dressup.hairstylegrid5 = hairGrid[4];
+        dressup.dressgrid1 = dressGrid[0]; dressup.dressgrid2 = dressGrid[1]; dressup.dressgrid3 = dressGrid[2]; dressup.dressgrid4 = dressGrid[3]; dressup.dressgrid5 = dressGrid[4];
+        dressup.nacklessgrid1 = necklaceGrid[0]; dressup.nacklessgrid2 = necklaceGrid[1]; dressup.nacklessgrid3 = necklaceGrid[2]; dressup.nacklessgrid4 = necklaceGrid[3]; dressup.nacklessgrid5 = necklaceGrid[4];
+        dressup.hair = Obj("hair");
+        dressup.next = Obj("next", false);
+        Sprite("dress");
+        Add<ParticleSystem>("VfxStarsFourPointsColor");
+        ParticleSystem wide = Add<ParticleSystem>("VfxStarWide");
+        Host.Frame();
+
+        dressup.hairstyle();
+        Assert.True(hairGrid[4].activeSelf);
+        dressup.hairstyle2();
+        Assert.True(Shown("HairStayle2"));
+        Assert.False(dressup.hair.activeSelf);
+        dressup.dressbtn();
+        Assert.True(dressGrid[0].activeSelf);
+        Assert.False(hairGrid[0].activeSelf);
+        dressup.dress1();
+        dressup.dress4();
+        Assert.True(Shown("dress4"));
+        Assert.False(Shown("dress1") || Shown("dress"));
+        Host.Frame();
+        Assert.False(dressup.next.activeSelf);
+
+        dressup.nacklesgrid();
+        Assert.True(necklaceGrid[2].activeSelf);
+        Assert.False(dressGrid[2].activeSelf);
+        dressup.nackles4();
+        Assert.True(Shown("nackles4") && Shown("earing4"));
+        Assert.False(Shown("earring1"));
+        Assert.True(wide.isPlaying);
+        Host.Frame();
+        Assert.True(dressup.next.activeSelf);
+
+        dressup.nextbtn();
+        Host.Frame();
+        Assert.Equal("Level Selection", SceneManager.GetActiveScene().name);
+    }
+
+    [Fact]
+    public void CrownOnItsSlotShowsOnlyThatCrownAndTheBackButtonLeaves()
+    {
+        SetStatics(typeof(crownscene));
+        crownscene[] slots = new crownscene[5];
+        for (int i = 0; i < 5; i++)
+        {
+            slots[i] = Side<crownscene>("crown" + (i + 1) + " (1)", "Untagged");
+            slots[i].gameObject.AddComponent<SpriteRenderer>().enabled = false;
+        }
+        GameObject[] crowns = new GameObject[5];
+        for (int i = 0; i < 5; i++) crowns[i] = Tool("crown" + (i + 1), false);
+        GameObject message = Obj("text", false), back = Obj("back", false);
+        foreach (crownscene slot in slots)
+        {
+            slot.crown1 = crowns[0]; slot.crown2 = crowns[1]; slot.crown3 = crowns[2]; slot.crown4 = crowns[3]; slot.crown5 = crowns[4];
+            slot.text = message;
+            slot.backbutton = back;
+        }
+        ParticleSystem stars = Add<ParticleSystem>("VfxStarWide");
+        Host.Frame();
+
+        slots[0].crownbtn();
+        Assert.True(crowns[4].activeSelf);
+        Host.Contact(crowns[1], slots[2].gameObject);
+        Assert.False(Shown("crown2 (1)") || Shown("crown3 (1)"));
+        Assert.False(stars.isPlaying || message.activeSelf);
+
+        GameObject.Find("crown4 (1)").GetComponent<SpriteRenderer>().enabled = true;
+        Host.Contact(crowns[1], slots[1].gameObject);
+        Assert.True(Shown("crown2 (1)"));
+        Assert.False(Shown("crown4 (1)"));
+        Assert.True(stars.isPlaying);
+        Assert.True(message.activeSelf && back.activeSelf);
+
+        AsksForAnAdAndLoads("Level Selection", slots[0].backbtn);
+    }
 }

@@ -70,9 +70,26 @@ public abstract class SceneTest
         Assert.True(Vector3.Distance(expected, actual) < 1e-3f, go.name + ": expected " + expected + ", was " + actual);
     }
 
-    protected static bool Playing(string name)
+    protected static GameObject Find(string name)
     {
-        return GameObject.Find(name).GetComponent<ParticleSystem>().isPlaying;
+        return GameObject.Find(name);
+    }
+
+    protected static bool Shown(string name)
+    {
+        return Find(name).GetComponent<SpriteRenderer>().enabled;
+    }
+
+    /// <summary>
+    /// A button that asks for one interstitial and loads a scene, which is there after the frame.
+    /// </summary>
+    protected static void AsksForAnAdAndLoads(string scene, Action press)
+    {
+        int asked = ConsoliAds.Instance.interstitialsRequested;
+        press();
+        Host.Frame();
+        Assert.Equal(asked + 1, ConsoliAds.Instance.interstitialsRequested);
+        Assert.Equal(scene, UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
     }
 
     /// <summary>

@@ -106,11 +106,11 @@ public class iTween : MonoBehaviour
         elapsed += Time.deltaTime;
         if (!begun)
         {
-            if (elapsed < delay) return;
+            if (elapsed + 1e-4f < delay) return;
             elapsed -= delay;
             Begin();
         }
-        if (elapsed < duration)
+        if (elapsed + 1e-4f < duration)
         {
             float t = elapsed / duration;
             Current = from + (to - from) * (ease == EaseType.easeInOutBounce ? BounceInOut(t) : t);
