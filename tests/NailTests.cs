@@ -32,8 +32,9 @@ public class NailTests : SceneTest
         {
             for (int m = 1; m <= 5; m++)
             {
-                Sprite("texture" + n + " (" + m + ")", 1f, false).gameObject.AddComponent<BoxCollider2D>();
-                GameObject.Find("texture" + n + " (" + m + ")").AddComponent<nailart>().lockImages = locks;
+                GameObject slot = Sprite("texture" + n + " (" + m + ")", 1f, false).gameObject;
+                slot.AddComponent<BoxCollider2D>();
+                slot.AddComponent<nailart>().lockImages = locks;
             }
         }
         return art;
