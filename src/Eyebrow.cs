@@ -24,8 +24,7 @@ public class Eyebrow : MonoBehaviour
 
     /// <summary>
     /// Static, so every Eyebrow instance shares them: count tallies right-side touches and counter
-    /// tallies left-side touches. Statics also keep their values across scene loads, so a reloaded
-    /// scene starts from the earlier tallies.
+    /// tallies left-side touches. Start sets both back each time the step is shown.
     /// </summary>
     static int count = 0;
     static int counter = 0;
@@ -33,6 +32,8 @@ public class Eyebrow : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
+        count = 0;
+        counter = 0;
        
 
     }

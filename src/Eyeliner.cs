@@ -13,8 +13,8 @@ public class Eyeliner : MonoBehaviour
     public GameObject linericon;
     /// <summary>
     /// Both counters are static, so every Eyeliner instance shares them. A hit on the right-eye
-    /// object and a hit on the left-eye object add to the same totals. They are never reset, so
-    /// they keep their values if the scene is shown again.
+    /// object and a hit on the left-eye object add to the same totals. Start sets them back each
+    /// time the step is shown.
     /// </summary>
     static int count;
     /// <summary>
@@ -27,6 +27,8 @@ public class Eyeliner : MonoBehaviour
 
     void Start()
     {
+        count = 0;
+        counter = 0;
     }
 
     // Update is called once per frame

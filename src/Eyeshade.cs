@@ -13,12 +13,13 @@ public class Eyeshade : MonoBehaviour
  public GameObject eyeshade,eyeshadeScene,eyeliner;
  /// <summary>
  /// Static so the right-eye and left-eye instances share one tally: count counts right-eye hits,
- /// counter left-eye hits. Nothing here resets them, so they carry over for as long as the class
- /// stays loaded, including a later return to this step.
+ /// counter left-eye hits. Start sets both back each time the step is shown.
  /// </summary>
  static int count ,counter;
  void Start()
  {
+  count = 0;
+  counter = 0;
 
  }
 

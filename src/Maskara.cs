@@ -11,13 +11,12 @@ public class Maskara : MonoBehaviour {
 	public GameObject Maskaraicon;
 	
     /// <summary>
-    /// Static, so the right-eye count is shared by every Maskara instance and survives scene
-    /// switches within the same run. It is never reset here, so a later visit starts with the old
-    /// total.
+    /// Static, so the right-eye count is shared by every Maskara instance. Start sets it back each
+    /// time the step is shown.
     /// </summary>
     static int count = 0;
     /// <summary>
-    /// Left-eye counterpart of count, with the same sharing and no reset.
+    /// Left-eye counterpart of count, shared and set back the same way.
     /// </summary>
     static int counter = 0;
 	
@@ -25,6 +24,8 @@ public class Maskara : MonoBehaviour {
 	public GameObject maskarascene;
 	// Use this for initialization
 	void Start () {
+		count = 0;
+		counter = 0;
 	
 	}
 	

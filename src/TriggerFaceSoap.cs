@@ -8,8 +8,7 @@ using UnityEngine;
 public class TriggerFaceSoap : MonoBehaviour
 {
 	/// <summary>
-	/// Static, so it is shared by every instance and is not reset on scene reload; a second visit
-	/// starts below 7 unless something else resets it.
+	/// Static, so it is shared by the face and the pimples; Start sets it back on each visit.
 	/// </summary>
 	public static int count = 7;
 
@@ -29,6 +28,7 @@ public class TriggerFaceSoap : MonoBehaviour
 
 	private void Start()
 	{
+		count = 7;
 		// Starts just above zero so Update's "<= 0" branch does not fire before any gel is
 		// applied.
 		ColorAdd = 0.01f;

@@ -8,8 +8,8 @@ using UnityEngine.SceneManagement;
 public class crownscene : MonoBehaviour
 {
 	/// <summary>
-	/// Static, so it survives scene reloads; the message and back button appear only when it is
-	/// exactly 1, so only the first placement after app start shows them.
+	/// Static, so the five slots share it; Start sets it back on each visit. The message and back
+	/// button appear only when it is exactly 1, so only the first placement of a visit shows them.
 	/// </summary>
 	private static int count;
 
@@ -29,6 +29,7 @@ public class crownscene : MonoBehaviour
 
 	private void Start()
 	{
+		count = 0;
 	}
 
 	private void Update()

@@ -22,8 +22,8 @@ public class nailscene : MonoBehaviour
     public GameObject orangenails;
 
     /// <summary>
-    /// Static, so every nail instance adds to one shared total. It also keeps its value across
-    /// scene loads, because nothing here resets it.
+    /// Static, so every nail instance adds to one shared total. A nail starts only when its colour
+    /// group is first shown, so the total is set back in nextbtn, where the visit ends.
     /// </summary>
     private static int count = 0;
 
@@ -248,8 +248,7 @@ public class nailscene : MonoBehaviour
             }
         }
         // This runs after every trigger, including ones from objects that are not brushes. It acts
-        // only when the total is exactly 5, so a sixth nail, or a total carried over from an
-        // earlier visit, skips this block.
+        // only when the total is exactly 5, so a sixth nail skips this block.
         if (count == 5)
         {
             // The continue button becomes visible once five nails have been painted.
@@ -389,6 +388,7 @@ public class nailscene : MonoBehaviour
         // Placement index 0 is passed to ConsoliAds. The advert is requested before the scene
         // change is started.
         ConsoliAds.Instance.ShowInterstitial(0);
+        count = 0;
         // The scene name must match an entry in the build settings exactly, spaces included.
         SceneManager.LoadScene("Level Selection");
     }

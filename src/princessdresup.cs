@@ -23,9 +23,8 @@ public class princessdresup : MonoBehaviour
     public GameObject nacklessgrid4;
     public GameObject nacklessgrid5;
     /// <summary>
-    /// These counters are static, so every instance shares them and they keep their values when a
-    /// scene is loaded again in the same session. Returning to this screen after picks were made
-    /// shows the next button on the first frame.
+    /// These counters are static, so every instance shares them. Start sets them back on each
+    /// visit, so the next button waits for new picks.
     /// </summary>
     static int count;
     static int counter;
@@ -36,6 +35,9 @@ public class princessdresup : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
+        count = 0;
+        counter = 0;
+        value = 0;
         
     }
 
@@ -335,7 +337,7 @@ public class princessdresup : MonoBehaviour
     public void nextbtn()
     {
         // The scene is loaded by name, so "Level Selection" must match a scene included in the
-        // build. Loading it replaces this scene, but the static counters above keep their values.
+        // build.
         UnityEngine.SceneManagement.SceneManager.LoadScene("Level Selection");
     }
 }

@@ -18,14 +18,16 @@ public class spasaloonmakeup : MonoBehaviour
   public GameObject facecolider, makeupscene, lipstick;
     void Start()
     {
+        count = 0;
+        counter = 0;
         
     }
 
     // Update is called once per frame
     static int count = 0;
     /// <summary>
-    /// Static, so the left-cheek tally is shared by every spasaloonmakeup instance in the scene. It
-    /// is also never reset, so it carries over if the scene is reloaded within the same run.
+    /// Static, so the left-cheek tally is shared by every spasaloonmakeup instance in the scene.
+    /// Start sets it back each time the step is shown.
     /// </summary>
     static int counter = 0;
     void Update()

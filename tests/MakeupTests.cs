@@ -32,7 +32,6 @@ public class MakeupTests : SceneTest
 
     static Step EyebrowStep(out Eyebrow menu)
     {
-        SetStatics(typeof(Eyebrow));
         Add<ParticleSystem>("VfxStarsFourPointsColor");
         for (int i = 1; i <= 5; i++)
         {
@@ -47,7 +46,6 @@ public class MakeupTests : SceneTest
 
     static Step EyeshadeStep(out Eyeshade menu)
     {
-        SetStatics(typeof(Eyeshade));
         Add<ParticleSystem>("VfxParticleCamFlashes");
         Add<ParticleSystem>("VfxStarsFourPointsColor");
         for (int i = 1; i <= 5; i++)
@@ -63,7 +61,6 @@ public class MakeupTests : SceneTest
 
     static Step EyelinerStep(out Eyeliner menu)
     {
-        SetStatics(typeof(Eyeliner));
         Add<ParticleSystem>("VfxParticleCamFlashes");
         for (int i = 1; i <= 5; i++)
         {
@@ -78,7 +75,6 @@ public class MakeupTests : SceneTest
 
     static Step MaskaraStep(out Maskara menu)
     {
-        SetStatics(typeof(Maskara));
         Add<ParticleSystem>("VfxParticleCamFlashes");
         for (int i = 1; i <= 5; i++)
         {
@@ -93,7 +89,6 @@ public class MakeupTests : SceneTest
 
     static Step BlushStep(out spasaloonmakeup menu)
     {
-        SetStatics(typeof(spasaloonmakeup));
         Add<ParticleSystem>("VfxParticleCamFlashes");
         for (int i = 1; i <= 5; i++)
         {

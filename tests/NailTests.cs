@@ -145,9 +145,8 @@ public class NailTests : SceneTest
     /// The polish scene: for each colour a brush, a group of five nails (each nail carrying the
     /// script, its coloured layer hidden) and a brush button; the picker and the next button.
     /// </summary>
-    static nailscene PolishScene()
+    internal static nailscene PolishScene()
     {
-        SetStatics(typeof(nailscene));
         GameObject picker = Obj("nailpolish", false), next = Obj("next", false);
         GameObject[] brushes = new GameObject[5], groups = new GameObject[5];
         for (int c = 0; c < 5; c++)

@@ -73,7 +73,6 @@ public class OtherSceneTests : SceneTest
     [Fact]
     public void DressUpShowsOnePickOfEachKindAndNextOnceAllThreeArePicked()
     {
-        SetStatics(typeof(princessdresup));
         princessdresup dressup = Add<princessdresup>("dressup");
         GameObject[] hairGrid = new GameObject[5], dressGrid = new GameObject[5], necklaceGrid = new GameObject[5];
         for (int i = 0; i < 5; i++)
@@ -126,17 +125,19 @@ public class OtherSceneTests : SceneTest
         Assert.Equal("Level Selection", SceneManager.GetActiveScene().name);
     }
 
-    [Fact]
-    public void CrownOnItsSlotShowsOnlyThatCrownAndTheBackButtonLeaves()
+    /// <summary>
+    /// The crown screen: five slots "crownN (1)" carrying the script, their crowns (hidden until
+    /// crownbtn), the message, the back button and the stars.
+    /// </summary>
+    static crownscene[] CrownScreen(out GameObject[] crowns)
     {
-        SetStatics(typeof(crownscene));
         crownscene[] slots = new crownscene[5];
         for (int i = 0; i < 5; i++)
         {
             slots[i] = Side<crownscene>("crown" + (i + 1) + " (1)", "Untagged");
             slots[i].gameObject.AddComponent<SpriteRenderer>().enabled = false;
         }
-        GameObject[] crowns = new GameObject[5];
+        crowns = new GameObject[5];
         for (int i = 0; i < 5; i++) crowns[i] = Tool("crown" + (i + 1), false);
         GameObject message = Obj("text", false), back = Obj("back", false);
         foreach (crownscene slot in slots)
@@ -145,9 +146,17 @@ public class OtherSceneTests : SceneTest
             slot.text = message;
             slot.backbutton = back;
         }
-        ParticleSystem stars = Add<ParticleSystem>("VfxStarWide");
+        Add<ParticleSystem>("VfxStarWide");
         Host.Frame();
+        return slots;
+    }
 
+    [Fact]
+    public void CrownOnItsSlotShowsOnlyThatCrownAndTheBackButtonLeaves()
+    {
+        crownscene[] slots = CrownScreen(out GameObject[] crowns);
+        GameObject message = slots[0].text, back = slots[0].backbutton;
+        ParticleSystem stars = Find("VfxStarWide").GetComponent<ParticleSystem>();
         slots[0].crownbtn();
         Assert.True(crowns[4].activeSelf);
         Host.Contact(crowns[1], slots[2].gameObject);
@@ -162,5 +171,26 @@ public class OtherSceneTests : SceneTest
         Assert.True(message.activeSelf && back.activeSelf);
 
         AsksForAnAdAndLoads("Level Selection", slots[0].backbtn);
+    }
+
+    [Fact]
+    public void ASecondVisitWorksAsTheFirst()
+    {
+        for (int visit = 1; visit <= 2; visit++)
+        {
+            crownscene[] slots = CrownScreen(out GameObject[] crowns);
+            slots[0].crownbtn();
+            Host.Contact(crowns[2], slots[2].gameObject);
+            Assert.True(slots[0].backbutton.activeSelf, "crowns, visit " + visit);
+            slots[0].backbtn();
+            Host.Frame();
+
+            nailscene polish = NailTests.PolishScene();
+            polish.redbrushbtn();
+            for (int n = 1; n <= 5; n++) Host.Contact(polish.redbrush, Find("rednail" + n));
+            Assert.True(polish.next.activeSelf, "nails, visit " + visit);
+            polish.nextbtn();
+            Host.Frame();
+        }
     }
 }

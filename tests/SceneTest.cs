@@ -14,6 +14,8 @@ public abstract class SceneTest
     protected SceneTest()
     {
         Host.Clear();
+        // nailscene sets its tally back only where a visit ends, so each test starts it anew.
+        typeof(nailscene).GetField("count", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, 0);
     }
 
     protected static GameObject Obj(string name, bool active = true)
@@ -90,16 +92,5 @@ public abstract class SceneTest
         Host.Frame();
         Assert.Equal(asked + 1, ConsoliAds.Instance.interstitialsRequested);
         Assert.Equal(scene, UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
-    }
-
-    /// <summary>
-    /// The scripts keep their tallies in statics, which outlive a scene; a test starts them anew.
-    /// </summary>
-    protected static void SetStatics(Type type, int value = 0)
-    {
-        foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-        {
-            if (field.FieldType == typeof(int)) field.SetValue(null, value);
-        }
     }
 }

@@ -59,7 +59,6 @@ public class SpaTests : SceneTest
     /// </summary>
     static TriggerFaceSoap Face()
     {
-        TriggerFaceSoap.count = 7;
         TriggerFaceSoap face = Side<TriggerFaceSoap>("face", "Untagged");
         face.SoapImg = Sprite("soap").gameObject;
         face.SoapImg1 = Sprite("soap (1)").gameObject;
