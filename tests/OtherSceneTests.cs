@@ -59,10 +59,12 @@ public class OtherSceneTests : SceneTest
     }
 
     [Fact]
-    public void SelectionThreeShowsTheMiniCarOnly()
+    public void ChoosingTheMiniCarShowsTheMiniCarOnly()
     {
+        Add<selection>("selection").selectcar(3);
+        Host.Frame();
+        Assert.Equal("decorate scene", SceneManager.GetActiveScene().name);
         decorate paint = PaintScreen();
-        GameManager.Instance.selectioncar = 3;
         Host.Frame();
         Assert.True(GameObject.Find("mini-car1").GetComponent<SpriteRenderer>().enabled);
         Assert.True(paint.minipaint.activeSelf);
