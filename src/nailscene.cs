@@ -254,32 +254,32 @@ public class nailscene : MonoBehaviour
             // The continue button becomes visible once five nails have been painted.
             next.SetActive(true);
             // Re-enables the colliders of all 25 nails across every colour so they can be painted
-            // again. Each Find needs that nail to be active at this moment, or it returns null and
-            // the line throws.
-            GameObject.Find("orangenail1").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("orangenail2").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("orangenail3").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("orangenail4").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("orangenail5").GetComponent<BoxCollider2D>().enabled = true;
+            // again. Each nail is reached through its colour group, which finds it whether or not
+            // that group is shown.
+            orangenails.transform.Find("orangenail1").GetComponent<BoxCollider2D>().enabled = true;
+            orangenails.transform.Find("orangenail2").GetComponent<BoxCollider2D>().enabled = true;
+            orangenails.transform.Find("orangenail3").GetComponent<BoxCollider2D>().enabled = true;
+            orangenails.transform.Find("orangenail4").GetComponent<BoxCollider2D>().enabled = true;
+            orangenails.transform.Find("orangenail5").GetComponent<BoxCollider2D>().enabled = true;
             
             
             
             
-            GameObject.Find("bluenail1").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("bluenail2").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("bluenail3").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("bluenail4").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("bluenail5").GetComponent<BoxCollider2D>().enabled = true;
+            bluenails.transform.Find("bluenail1").GetComponent<BoxCollider2D>().enabled = true;
+            bluenails.transform.Find("bluenail2").GetComponent<BoxCollider2D>().enabled = true;
+            bluenails.transform.Find("bluenail3").GetComponent<BoxCollider2D>().enabled = true;
+            bluenails.transform.Find("bluenail4").GetComponent<BoxCollider2D>().enabled = true;
+            bluenails.transform.Find("bluenail5").GetComponent<BoxCollider2D>().enabled = true;
             
             
             
             
             
-            GameObject.Find("Pinknail1").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("Pinknail2").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("Pinknail3").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("Pinknail4").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("Pinknail5").GetComponent<BoxCollider2D>().enabled = true;
+            pinknails.transform.Find("Pinknail1").GetComponent<BoxCollider2D>().enabled = true;
+            pinknails.transform.Find("Pinknail2").GetComponent<BoxCollider2D>().enabled = true;
+            pinknails.transform.Find("Pinknail3").GetComponent<BoxCollider2D>().enabled = true;
+            pinknails.transform.Find("Pinknail4").GetComponent<BoxCollider2D>().enabled = true;
+            pinknails.transform.Find("Pinknail5").GetComponent<BoxCollider2D>().enabled = true;
 
 
             
@@ -287,21 +287,21 @@ public class nailscene : MonoBehaviour
             
             
             
-            GameObject.Find("greennail1").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("greennail2").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("greennail3").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("greennail4").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("greennail5").GetComponent<BoxCollider2D>().enabled = true;
+            greennails.transform.Find("greennail1").GetComponent<BoxCollider2D>().enabled = true;
+            greennails.transform.Find("greennail2").GetComponent<BoxCollider2D>().enabled = true;
+            greennails.transform.Find("greennail3").GetComponent<BoxCollider2D>().enabled = true;
+            greennails.transform.Find("greennail4").GetComponent<BoxCollider2D>().enabled = true;
+            greennails.transform.Find("greennail5").GetComponent<BoxCollider2D>().enabled = true;
             
             
             
             
             
-            GameObject.Find("rednail1").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("rednail2").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("rednail3").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("rednail4").GetComponent<BoxCollider2D>().enabled = true;
-            GameObject.Find("rednail5").GetComponent<BoxCollider2D>().enabled = true;
+            rednails.transform.Find("rednail1").GetComponent<BoxCollider2D>().enabled = true;
+            rednails.transform.Find("rednail2").GetComponent<BoxCollider2D>().enabled = true;
+            rednails.transform.Find("rednail3").GetComponent<BoxCollider2D>().enabled = true;
+            rednails.transform.Find("rednail4").GetComponent<BoxCollider2D>().enabled = true;
+            rednails.transform.Find("rednail5").GetComponent<BoxCollider2D>().enabled = true;
 
 
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Billing;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -143,7 +144,8 @@ public class NailTests : SceneTest
 
     /// <summary>
     /// The polish scene: for each colour a brush, a group of five nails (each nail carrying the
-    /// script, its coloured layer hidden) and a brush button; the picker and the next button.
+    /// script, its coloured layer hidden) and a brush button; the picker and the next button. The
+    /// controller and every nail have the same fields.
     /// </summary>
     internal static nailscene PolishScene()
     {
@@ -154,7 +156,7 @@ public class NailTests : SceneTest
             brushes[c] = Tool(Colours[c].ToLowerInvariant() + "nailburash");
             groups[c] = Obj(Colours[c].ToLowerInvariant() + "nails");
         }
-        nailscene controller = Add<nailscene>("nails");
+        List<nailscene> scripts = new List<nailscene> { Add<nailscene>("nails") };
         for (int c = 0; c < 5; c++)
         {
             for (int n = 1; n <= 5; n++)
@@ -162,21 +164,27 @@ public class NailTests : SceneTest
                 SpriteRenderer layer = Sprite(Colours[c] + "nail" + n, 1f, false);
                 layer.transform.parent = groups[c].transform;
                 layer.gameObject.AddComponent<BoxCollider2D>();
-                layer.gameObject.AddComponent<nailscene>().next = next;
+                scripts.Add(layer.gameObject.AddComponent<nailscene>());
             }
         }
-        controller.nailpolish = picker;
-        controller.next = next;
-        controller.orangebrush = brushes[0]; controller.bluebrush = brushes[1]; controller.pinkbrush = brushes[2]; controller.greenbrush = brushes[3]; controller.redbrush = brushes[4];
-        controller.orangenails = groups[0]; controller.bluenails = groups[1]; controller.pinknails = groups[2]; controller.greennails = groups[3]; controller.rednails = groups[4];
+        foreach (nailscene script in scripts)
+        {
+            script.nailpolish = picker;
+            script.next = next;
+            script.orangebrush = brushes[0]; script.bluebrush = brushes[1]; script.pinkbrush = brushes[2]; script.greenbrush = brushes[3]; script.redbrush = brushes[4];
+            script.orangenails = groups[0]; script.bluenails = groups[1]; script.pinknails = groups[2]; script.greennails = groups[3]; script.rednails = groups[4];
+        }
         Host.Frame();
-        return controller;
+        return scripts[0];
     }
 
     [Fact]
     public void PolishBrushPaintsItsNailsAndFiveShowNext()
     {
         nailscene polish = PolishScene();
+        GameObject orange = GameObject.Find("orangenail1");
+        polish.orangebrushbtn();
+        Host.Contact(polish.orangebrush, orange);
         polish.nailpolishbtn();
         Assert.True(polish.nailpolish.activeSelf);
         Assert.False(polish.greenbrush.activeSelf);
@@ -186,14 +194,16 @@ public class NailTests : SceneTest
         Assert.True(polish.greennails.activeSelf);
         Assert.False(polish.orangenails.activeSelf || polish.rednails.activeSelf);
 
-        for (int n = 1; n <= 5; n++)
+        for (int n = 1; n <= 4; n++)
         {
             Assert.False(polish.next.activeSelf);
             Host.Contact(polish.greenbrush, GameObject.Find("greennail" + n));
             Assert.True(Shown("greennail" + n));
-            if (n < 5) Assert.False(GameObject.Find("greennail" + n).GetComponent<BoxCollider2D>().enabled);
+            if (n < 4) Assert.False(GameObject.Find("greennail" + n).GetComponent<BoxCollider2D>().enabled);
         }
         Assert.True(polish.next.activeSelf);
+        Assert.True(orange.GetComponent<BoxCollider2D>().enabled);
+        for (int n = 1; n <= 4; n++) Assert.True(GameObject.Find("greennail" + n).GetComponent<BoxCollider2D>().enabled);
 
         AsksForAnAdAndLoads("Level Selection", polish.nextbtn);
     }

@@ -84,6 +84,14 @@ namespace UnityEngine
             get { return parentTransform is null ? localPosition : parentTransform.position + localPosition; }
             set { localPosition = parentTransform is null ? value : value - parentTransform.position; }
         }
+
+        /// <summary>
+        /// The direct child of that name, active or not; null when there is none.
+        /// </summary>
+        public Transform Find(string name)
+        {
+            return children.Find(child => child.name == name);
+        }
     }
 
     public sealed class Coroutine
