@@ -34,13 +34,15 @@ public class DailogManager : MonoBehaviour
         // Throws unless sentences holds at least one entry.
         foreach (char letter in sentences[index].ToCharArray())
         {
-            // Types one letter at a time onto what the box holds; textshowing empties it first.
+            // Types one letter at a time onto what the box holds; textshowing stops any typing
+            // and empties it first.
             textDisplay.text += letter;
             yield return new WaitForSeconds(typingSpeed);
         }
     }
     public void textshowing()
     {
+        StopAllCoroutines();
         textDisplay.text = "";
         StartCoroutine(type());
     }

@@ -162,10 +162,12 @@ public class Eyebrow : MonoBehaviour
         }
         
         // Each side needs at least one touch from any pencil, so the two brows may end up in
-        // different colours. The check also runs on every later touch, so the sparkles, tweens and
-        // step switch repeat each time.
+        // different colours. The counters are set back here, so a later touch does not repeat the
+        // sparkles, tweens and step switch.
         if (count >0 && counter >0)
         {
+            count = 0;
+            counter = 0;
             Debug.Log("ccccc");
             // This is the same sparkle system the menu button plays, and it must be active for
             // Find to reach it.

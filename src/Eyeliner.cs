@@ -138,10 +138,12 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("bbb");
             counter++;
         }
-        // This runs on every trigger entry once both counters are above zero, not just the first
-        // one. Later touches start the tweens, the flash and another changescene coroutine again.
+        // Both counters are set back once they are above zero, so later touches do not start the
+        // tweens, the flash and another changescene coroutine again.
         if ((count > 0) & (counter > 0))
         {
+            count = 0;
+            counter = 0;
             // This returns every pencil to the parked local position (1.43, -7.83), the same spot
             // the eyepencilN methods send unselected pencils to.
             iTween.MoveTo(GameObject.Find("eyepencil5"), iTween.Hash("position", new Vector3(1.43f, -7.83f, 0f), "time", 2f, "easetype", iTween.EaseType.easeInOutBounce, "islocal", true));

@@ -135,11 +135,12 @@ public class Eyeshade : MonoBehaviour
     Debug.Log("bbb");
      counter = counter + 1;
     }
-    // Runs on every trigger once both sides have at least one hit, so further brushing replays the
-    // effect, moves the brushes again and starts another changescene coroutine. Each copy then
-    // toggles the same objects 3 seconds after it began.
+    // Runs once both sides have at least one hit. The counters are set back here, so further
+    // brushing does not replay the effect, move the brushes again or start another changescene.
     if (count > 0 && counter > 0)
     {
+     count = 0;
+     counter = 0;
      GameObject.Find("VfxParticleCamFlashes").GetComponent<ParticleSystem>().Play();
      // All five brushes go to the same off-screen parking spot (4.9, -4.37) used by the colour
      // buttons, so every brush is hidden whichever was in use.

@@ -145,11 +145,12 @@ public class Maskara : MonoBehaviour {
 		}
 		
 		
-		// Runs on every trigger entry once both eyes have at least one stroke, not just the first
-		// time. Each further stroke restarts the tweens and the coroutine, so the scene switch can
-		// be scheduled more than once.
+		// Runs once both eyes have at least one stroke. The counters are set back here, so further
+		// strokes do not restart the tweens or schedule the scene switch again.
 		if(count > 0 && counter > 0)
 			{
+				count = 0;
+				counter = 0;
 				Debug.Log("cccccccccccccccccc");
 				// Brushes and grid items go back to x 6.1, the same spot the brush buttons park
 				// the unused brushes. Durations grow by 0.25 s per item, from 2 s to 3 s, so they

@@ -27,7 +27,7 @@ public class ScaleObj : MonoBehaviour {
     {
       None=0,
       PingPong=1,
-      Once=2
+      Loop=2
 
     }
 }

@@ -191,6 +191,7 @@ public class princessdresup : MonoBehaviour
         GameObject.Find("dress").GetComponent<SpriteRenderer>().enabled = false;
         
         counter++;
+        GameObject.Find("VfxStarsFourPointsColor").GetComponent<ParticleSystem>().Play();
     }
     public void dress3()
     {

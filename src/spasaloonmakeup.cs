@@ -162,11 +162,13 @@ public class spasaloonmakeup : MonoBehaviour
       Debug.Log("bbb");
     }
 
-    // Runs on every trigger entry, even one that matched no brush branch. So once both counters
-    // are above zero, each later contact with this object restarts the tweens, replays the flash
-    // and starts another changescene coroutine.
+    // Runs on any trigger entry, even one that matched no brush branch, once both counters are
+    // above zero. They are set back here, so a later contact does not restart the tweens, replay
+    // the flash or start another changescene coroutine.
     if (count > 0 && counter > 0)
     {
+      count = 0;
+      counter = 0;
       Debug.Log("dddddddddddddddd");
       // Hides the blush prompt icon so it cannot be pressed while everything slides away.
       blushonicon.SetActive(false);

@@ -23,6 +23,8 @@ public class DialogTests : SceneTest
         Assert.Equal("Well done!", dialog.textDisplay.text);
 
         dialog.textshowing();
+        Host.Run(0.3f);
+        dialog.textshowing();
         Host.Run(1.2f);
         Assert.Equal("Well done!", dialog.textDisplay.text);
     }

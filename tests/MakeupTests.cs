@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -285,9 +286,10 @@ public class MakeupTests : SceneTest
     }
 
     [Fact]
-    public void EachMakeupStepNeedsBothSidesTouched()
+    public void EachMakeupStepNeedsBothSidesTouchedOnEveryVisit()
     {
-        foreach (Func<Step> build in new Func<Step>[] { () => EyebrowStep(out _), () => EyeshadeStep(out _), () => EyelinerStep(out _), () => MaskaraStep(out _), () => BlushStep(out _) })
+        Func<Step>[] steps = { () => EyebrowStep(out _), () => EyeshadeStep(out _), () => EyelinerStep(out _), () => MaskaraStep(out _), () => BlushStep(out _) };
+        foreach (Func<Step> build in steps.Concat(steps))
         {
             Host.Clear();
             Step step = build();

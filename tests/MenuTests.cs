@@ -50,6 +50,11 @@ public class MenuTests : SceneTest
         Host.Frame();
         Assert.True(music != null);
         Assert.True(other == null);
+
+        GameObject copy = Add<BgSound>("music").gameObject;
+        Host.Frame();
+        Assert.True(copy == null);
+        Assert.True(music != null);
     }
 
     [Fact]

@@ -49,6 +49,11 @@ namespace UnityEngine
             return new Coroutine();
         }
 
+        public void StopAllCoroutines()
+        {
+            routines.Clear();
+        }
+
         internal override void DestroyNow()
         {
             routines.Clear();
