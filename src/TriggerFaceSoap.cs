@@ -43,13 +43,13 @@ public class TriggerFaceSoap : MonoBehaviour
 		// frame.
 		if (ColorAdd >= 1f)
 		{
-			ColObj.SetActive(value: false);
+			ColObj.SetActive(false);
 			iTween.MoveTo(GameObject.Find("grid_facewash"), iTween.Hash("position", new Vector3(5.67f, 1.72f, 0f), "time", 2f, "easetype", iTween.EaseType.easeInOutBounce, "islocal", true));
 			iTween.MoveTo(GameObject.Find("grid_shower"), iTween.Hash("position", new Vector3(2.65f, 1.72f, 0f), "time", 2f, "easetype", iTween.EaseType.easeInOutBounce, "islocal", true));
 		}
 		else if (ColorAdd <= 0f)
 		{
-			ColObj.SetActive(value: false);
+			ColObj.SetActive(false);
 			// Nudged above zero so the rinse branch runs once instead of every frame.
 			ColorAdd = 0.001f;
 			WAter.Play();
@@ -172,7 +172,7 @@ public class TriggerFaceSoap : MonoBehaviour
 	private IEnumerator Towel()
 	{
 		yield return new WaitForSeconds(2f);
-		ColObj.SetActive(value: false);
+		ColObj.SetActive(false);
 		iTween.MoveTo(GameObject.Find("grid_Towel"), iTween.Hash("position", new Vector3(5.67f, 1.72f, 0f), "time", 2f, "easetype", iTween.EaseType.easeInOutBounce, "islocal", true));
 		iTween.MoveTo(GameObject.Find("grid_Tuser"), iTween.Hash("position", new Vector3(2.65f, 1.72f, 0f), "time", 2f, "easetype", iTween.EaseType.easeInOutBounce, "islocal", true));
 		// Pimple colliders are enabled only here, so pimples cannot be cleared before the towel

@@ -40,7 +40,7 @@ public class crownscene : MonoBehaviour
 	{
 		// Both names must match: the dragged crown by its own name and this slot by "crownN (1)",
 		// so a crown dropped on the wrong slot does nothing.
-		if (Other.gameObject.name == "crown1" && base.gameObject.name == "crown1 (1)")
+		if (Other.gameObject.name == "crown1" && gameObject.name == "crown1 (1)")
 		{
 			// Only one crown is shown at a time; the other four slots are hidden on every
 			// placement.
@@ -53,7 +53,7 @@ public class crownscene : MonoBehaviour
 			GameObject.Find("VfxStarWide").GetComponent<ParticleSystem>().Play();
 			Debug.Log("aaaa");
 		}
-		if (Other.gameObject.name == "crown2" && base.gameObject.name == "crown2 (1)")
+		if (Other.gameObject.name == "crown2" && gameObject.name == "crown2 (1)")
 		{
 			GameObject.Find("crown2 (1)").GetComponent<SpriteRenderer>().enabled = true;
 			GameObject.Find("crown1 (1)").GetComponent<SpriteRenderer>().enabled = false;
@@ -64,7 +64,7 @@ public class crownscene : MonoBehaviour
 			GameObject.Find("VfxStarWide").GetComponent<ParticleSystem>().Play();
 			Debug.Log("aaaa");
 		}
-		if (Other.gameObject.name == "crown3" && base.gameObject.name == "crown3 (1)")
+		if (Other.gameObject.name == "crown3" && gameObject.name == "crown3 (1)")
 		{
 			GameObject.Find("crown3 (1)").GetComponent<SpriteRenderer>().enabled = true;
 			GameObject.Find("crown2 (1)").GetComponent<SpriteRenderer>().enabled = false;
@@ -75,7 +75,7 @@ public class crownscene : MonoBehaviour
 			GameObject.Find("VfxStarWide").GetComponent<ParticleSystem>().Play();
 			Debug.Log("aaaa");
 		}
-		if (Other.gameObject.name == "crown4" && base.gameObject.name == "crown4 (1)")
+		if (Other.gameObject.name == "crown4" && gameObject.name == "crown4 (1)")
 		{
 			GameObject.Find("crown4 (1)").GetComponent<SpriteRenderer>().enabled = true;
 			GameObject.Find("crown2 (1)").GetComponent<SpriteRenderer>().enabled = false;
@@ -86,7 +86,7 @@ public class crownscene : MonoBehaviour
 			GameObject.Find("VfxStarWide").GetComponent<ParticleSystem>().Play();
 			Debug.Log("aaaa");
 		}
-		if (Other.gameObject.name == "crown5" && base.gameObject.name == "crown5 (1)")
+		if (Other.gameObject.name == "crown5" && gameObject.name == "crown5 (1)")
 		{
 			GameObject.Find("crown5 (1)").GetComponent<SpriteRenderer>().enabled = true;
 			GameObject.Find("crown2 (1)").GetComponent<SpriteRenderer>().enabled = false;
@@ -99,8 +99,8 @@ public class crownscene : MonoBehaviour
 		}
 		if (count == 1)
 		{
-			text.SetActive(value: true);
-			backbutton.SetActive(value: true);
+			text.SetActive(true);
+			backbutton.SetActive(true);
 		}
 	}
 
@@ -109,11 +109,11 @@ public class crownscene : MonoBehaviour
 	/// </summary>
 	public void crownbtn()
 	{
-		crown1.SetActive(value: true);
-		crown2.SetActive(value: true);
-		crown3.SetActive(value: true);
-		crown4.SetActive(value: true);
-		crown5.SetActive(value: true);
+		crown1.SetActive(true);
+		crown2.SetActive(true);
+		crown3.SetActive(true);
+		crown4.SetActive(true);
+		crown5.SetActive(true);
 	}
 
 	public void backbtn()

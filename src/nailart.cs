@@ -69,7 +69,7 @@ public class nailart : MonoBehaviour
 	{
 		if (Other.gameObject.name == "texture1")
 		{
-			if (base.gameObject.name == "texture1 (1)")
+			if (gameObject.name == "texture1 (1)")
 			{
 				// Slots are found by global name, so each "textureN (M)" name must be unique in
 				// the scene. Each slot must also stay active, because GameObject.Find skips
@@ -84,7 +84,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (1)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture1 (2)")
+			if (gameObject.name == "texture1 (2)")
 			{
 				GameObject.Find("texture1 (2)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture2 (2)").GetComponent<SpriteRenderer>().enabled = false;
@@ -93,7 +93,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (2)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture1 (3)")
+			if (gameObject.name == "texture1 (3)")
 			{
 				GameObject.Find("texture1 (3)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture2 (3)").GetComponent<SpriteRenderer>().enabled = false;
@@ -102,7 +102,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (3)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture1 (4)")
+			if (gameObject.name == "texture1 (4)")
 			{
 				GameObject.Find("texture1 (4)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture2 (4)").GetComponent<SpriteRenderer>().enabled = false;
@@ -111,7 +111,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (4)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture1 (5)")
+			if (gameObject.name == "texture1 (5)")
 			{
 				GameObject.Find("texture1 (5)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture2 (5)").GetComponent<SpriteRenderer>().enabled = false;
@@ -123,7 +123,7 @@ public class nailart : MonoBehaviour
 		}
 		if (Other.gameObject.name == "texture2")
 		{
-			if (base.gameObject.name == "texture2 (1)")
+			if (gameObject.name == "texture2 (1)")
 			{
 				GameObject.Find("texture2 (1)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture1 (1)").GetComponent<SpriteRenderer>().enabled = false;
@@ -132,7 +132,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture4 (1)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture2 (2)")
+			if (gameObject.name == "texture2 (2)")
 			{
 				GameObject.Find("texture2 (2)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture1 (2)").GetComponent<SpriteRenderer>().enabled = false;
@@ -141,7 +141,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (2)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture2 (3)")
+			if (gameObject.name == "texture2 (3)")
 			{
 				GameObject.Find("texture2 (3)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture1 (3)").GetComponent<SpriteRenderer>().enabled = false;
@@ -150,7 +150,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (3)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture2 (4)")
+			if (gameObject.name == "texture2 (4)")
 			{
 				GameObject.Find("texture2 (4)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture1 (4)").GetComponent<SpriteRenderer>().enabled = false;
@@ -159,7 +159,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (4)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture2 (5)")
+			if (gameObject.name == "texture2 (5)")
 			{
 				GameObject.Find("texture2 (5)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture1 (5)").GetComponent<SpriteRenderer>().enabled = false;
@@ -171,7 +171,7 @@ public class nailart : MonoBehaviour
 		}
 		if (Other.gameObject.name == "texture3")
 		{
-			if (base.gameObject.name == "texture3 (1)")
+			if (gameObject.name == "texture3 (1)")
 			{
 				GameObject.Find("texture3 (1)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture2 (1)").GetComponent<SpriteRenderer>().enabled = false;
@@ -180,7 +180,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (1)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture3 (2)")
+			if (gameObject.name == "texture3 (2)")
 			{
 				GameObject.Find("texture3 (2)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture2 (2)").GetComponent<SpriteRenderer>().enabled = false;
@@ -189,7 +189,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (2)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture3 (3)")
+			if (gameObject.name == "texture3 (3)")
 			{
 				GameObject.Find("texture3 (3)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture2 (3)").GetComponent<SpriteRenderer>().enabled = false;
@@ -198,7 +198,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (3)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture3 (4)")
+			if (gameObject.name == "texture3 (4)")
 			{
 				GameObject.Find("texture3 (4)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture2 (4)").GetComponent<SpriteRenderer>().enabled = false;
@@ -207,7 +207,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture5 (4)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture3 (5)")
+			if (gameObject.name == "texture3 (5)")
 			{
 				GameObject.Find("texture3 (5)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture2 (5)").GetComponent<SpriteRenderer>().enabled = false;
@@ -219,7 +219,7 @@ public class nailart : MonoBehaviour
 		}
 		if (Other.gameObject.name == "texture4")
 		{
-			if (base.gameObject.name == "texture4 (1)")
+			if (gameObject.name == "texture4 (1)")
 			{
 				GameObject.Find("texture4 (1)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture5 (1)").GetComponent<SpriteRenderer>().enabled = false;
@@ -228,7 +228,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture1 (1)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture4 (2)")
+			if (gameObject.name == "texture4 (2)")
 			{
 				GameObject.Find("texture4 (2)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture5 (2)").GetComponent<SpriteRenderer>().enabled = false;
@@ -237,7 +237,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture1 (2)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture4 (3)")
+			if (gameObject.name == "texture4 (3)")
 			{
 				GameObject.Find("texture4 (3)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture5 (3)").GetComponent<SpriteRenderer>().enabled = false;
@@ -246,7 +246,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture1 (3)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture4 (4)")
+			if (gameObject.name == "texture4 (4)")
 			{
 				GameObject.Find("texture4 (4)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture5 (4)").GetComponent<SpriteRenderer>().enabled = false;
@@ -255,7 +255,7 @@ public class nailart : MonoBehaviour
 				GameObject.Find("texture1 (4)").GetComponent<SpriteRenderer>().enabled = false;
 				Debug.Log("aaaa");
 			}
-			if (base.gameObject.name == "texture4 (5)")
+			if (gameObject.name == "texture4 (5)")
 			{
 				GameObject.Find("texture4 (5)").GetComponent<SpriteRenderer>().enabled = true;
 				GameObject.Find("texture5 (5)").GetComponent<SpriteRenderer>().enabled = false;
@@ -271,7 +271,7 @@ public class nailart : MonoBehaviour
 		{
 			return;
 		}
-		if (base.gameObject.name == "texture5 (1)")
+		if (gameObject.name == "texture5 (1)")
 		{
 			GameObject.Find("texture5 (1)").GetComponent<SpriteRenderer>().enabled = true;
 			GameObject.Find("texture4 (1)").GetComponent<SpriteRenderer>().enabled = false;
@@ -280,7 +280,7 @@ public class nailart : MonoBehaviour
 			GameObject.Find("texture1 (1)").GetComponent<SpriteRenderer>().enabled = false;
 			Debug.Log("aaaa");
 		}
-		if (base.gameObject.name == "texture5 (2)")
+		if (gameObject.name == "texture5 (2)")
 		{
 			GameObject.Find("texture5 (2)").GetComponent<SpriteRenderer>().enabled = true;
 			GameObject.Find("texture4 (2)").GetComponent<SpriteRenderer>().enabled = false;
@@ -289,7 +289,7 @@ public class nailart : MonoBehaviour
 			GameObject.Find("texture1 (2)").GetComponent<SpriteRenderer>().enabled = false;
 			Debug.Log("aaaa");
 		}
-		if (base.gameObject.name == "texture5 (3)")
+		if (gameObject.name == "texture5 (3)")
 		{
 			GameObject.Find("texture5 (3)").GetComponent<SpriteRenderer>().enabled = true;
 			GameObject.Find("texture4 (3)").GetComponent<SpriteRenderer>().enabled = false;
@@ -298,7 +298,7 @@ public class nailart : MonoBehaviour
 			GameObject.Find("texture1 (3)").GetComponent<SpriteRenderer>().enabled = false;
 			Debug.Log("aaaa");
 		}
-		if (base.gameObject.name == "texture5 (4)")
+		if (gameObject.name == "texture5 (4)")
 		{
 			GameObject.Find("texture5 (4)").GetComponent<SpriteRenderer>().enabled = true;
 			GameObject.Find("texture4 (4)").GetComponent<SpriteRenderer>().enabled = false;
@@ -307,7 +307,7 @@ public class nailart : MonoBehaviour
 			GameObject.Find("texture1 (4)").GetComponent<SpriteRenderer>().enabled = false;
 			Debug.Log("aaaa");
 		}
-		if (base.gameObject.name == "texture5 (5)")
+		if (gameObject.name == "texture5 (5)")
 		{
 			GameObject.Find("texture5 (5)").GetComponent<SpriteRenderer>().enabled = true;
 			GameObject.Find("texture4 (5)").GetComponent<SpriteRenderer>().enabled = false;
