@@ -43,9 +43,7 @@ public class Eyeliner : MonoBehaviour
     /// </summary>
     void OnTriggerEnter2D(Collider2D Other)
     {
-        // The single & evaluates both sides. The result is the same as && here, because both sides
-        // are plain string comparisons.
-        if (Other.gameObject.name == "eyepencil1" & gameObject.tag == "right")
+        if (Other.gameObject.name == "eyepencil1" && gameObject.tag == "right")
         {
             if (gameObject.name == "r")
             {
@@ -57,7 +55,7 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("aaaa");
             count++;
         }
-        if (Other.gameObject.name == "eyepencil1" & gameObject.tag == "left")
+        if (Other.gameObject.name == "eyepencil1" && gameObject.tag == "left")
         {
             if (gameObject.name == "l")
             {
@@ -66,7 +64,7 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("bbb");
             counter++;
         }
-        if (Other.gameObject.name == "eyepencil2" & gameObject.tag == "right")
+        if (Other.gameObject.name == "eyepencil2" && gameObject.tag == "right")
         {
             if (gameObject.name == "r")
             {
@@ -75,7 +73,7 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("aaaa");
             count++;
         }
-        if (Other.gameObject.name == "eyepencil2" & gameObject.tag == "left")
+        if (Other.gameObject.name == "eyepencil2" && gameObject.tag == "left")
         {
             if (gameObject.name == "l")
             {
@@ -84,7 +82,7 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("bbb");
             counter++;
         }
-        if (Other.gameObject.name == "eyepencil3" & gameObject.tag == "right")
+        if (Other.gameObject.name == "eyepencil3" && gameObject.tag == "right")
         {
             if (gameObject.name == "r")
             {
@@ -93,7 +91,7 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("aaaa");
             count++;
         }
-        if (Other.gameObject.name == "eyepencil3" & gameObject.tag == "left")
+        if (Other.gameObject.name == "eyepencil3" && gameObject.tag == "left")
         {
             if (gameObject.name == "l")
             {
@@ -102,7 +100,7 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("bbb");
             counter++;
         }
-        if (Other.gameObject.name == "eyepencil4" & gameObject.tag == "right")
+        if (Other.gameObject.name == "eyepencil4" && gameObject.tag == "right")
         {
             if (gameObject.name == "r")
             {
@@ -111,7 +109,7 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("aaaa");
             count++;
         }
-        if (Other.gameObject.name == "eyepencil4" & gameObject.tag == "left")
+        if (Other.gameObject.name == "eyepencil4" && gameObject.tag == "left")
         {
             if (gameObject.name == "l")
             {
@@ -120,7 +118,7 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("bbb");
             counter++;
         }
-        if (Other.gameObject.name == "eyepencil5" & gameObject.tag == "right")
+        if (Other.gameObject.name == "eyepencil5" && gameObject.tag == "right")
         {
             if (gameObject.name == "r")
             {
@@ -129,7 +127,7 @@ public class Eyeliner : MonoBehaviour
             Debug.Log("aaaa");
             count++;
         }
-        if (Other.gameObject.name == "eyepencil5" & gameObject.tag == "left")
+        if (Other.gameObject.name == "eyepencil5" && gameObject.tag == "left")
         {
             if (gameObject.name == "l")
             {
@@ -140,7 +138,7 @@ public class Eyeliner : MonoBehaviour
         }
         // Both counters are set back once they are above zero, so later touches do not start the
         // tweens, the flash and another changescene coroutine again.
-        if ((count > 0) & (counter > 0))
+        if (count > 0 && counter > 0)
         {
             count = 0;
             counter = 0;
